@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Builds the site and the trading back-end's stand-in, starts them with fastcgi-mono-server4 and
-# nginx, prints the page's URL and stays in the foreground; stops all it started when it ends.
+# Builds the site and the trading back-end's stand-in, starts the stand-in, fastcgi-mono-server4
+# and nginx, prints the page's URL and stays in the foreground; stops all it started when it ends.
 set -euo pipefail
 repo=$(cd "$(dirname "$0")" && pwd)
 run=$(mktemp -d /tmp/auctionstatus.XXXXXX)
@@ -15,6 +15,10 @@ trap stop EXIT
 trap 'exit 143' INT TERM
 
 dotnet build "$repo/src/AuctionStatus.csproj" -nologo -v q
+dotnet build "$repo/stubs/AuctionStatusServer/AuctionStatusServer.csproj" -nologo -v q -o "$run/stub"
+
+dotnet "$run/stub/AuctionStatusServer.dll" http://127.0.0.1:9100/ "$repo/stubs/AuctionStatus.txt" &
+pids+=($!)
 
 fastcgi-mono-server4 /applications=/:"$repo/web/" /socket=tcp:127.0.0.1:9000 &
 pids+=($!)

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Text;
 using System.Web.Configuration;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -68,7 +71,40 @@ public class Trading_AuctionStatusView : FT.BasePage
         }
     }
 
+    /// <summary>
+    /// Shows the chosen exchange's auction sessions, as the trading back-end reports them: each
+    /// session's number and status in the row of its auction type, and a blank in every other row.
+    /// </summary>
     protected void btnSubmit_Click(object sender, EventArgs e)
     {
+        hidExch.Value = selEx.SelectedValue;
+        var rows = new Dictionary<string, HtmlTableCell[]>
+        {
+            { "AUC", new[] { tdNSEAUCSessionNo, tdNSEAUCStatus } },
+            { "SPOS", new[] { td1, tdNSESPOSStatus } },
+            { "BI", new[] { tdAUCBISessionNo, tdAUCBIStatus } },
+            { "SO", new[] { tdAUCSOSessionNo, tdAUCSOStatus } },
+            { "TBI", new[] { tdAUCTBISessionNo, tdAUCTBIStatus } },
+            { "TSO", new[] { tdAUCTSOSessionNo, tdAUCTSOStatus } },
+        };
+        // The cells keep their content across postbacks, so an earlier Submit's values are cleared.
+        foreach (HtmlTableCell[] cells in rows.Values)
+        {
+            cells[0].InnerHtml = cells[1].InnerHtml = "&nbsp;";
+        }
+        string url = WebConfigurationManager.AppSettings["TradingServerUrl"] + "AuctionStatus?Exchange=" + Uri.EscapeDataString(hidExch.Value);
+        using (var client = new WebClient { Encoding = Encoding.UTF8 })
+        {
+            // One line per session: Type|SessionNo|Status.
+            foreach (string line in client.DownloadString(url).Split('\n'))
+            {
+                string[] fields = line.Split('|');
+                if (fields.Length == 3 && rows.TryGetValue(fields[0], out HtmlTableCell[] cells))
+                {
+                    cells[0].InnerText = fields[1];
+                    cells[1].InnerText = fields[2];
+                }
+            }
+        }
     }
 }
