@@ -19,21 +19,26 @@ public sealed class SiteFixture : IDisposable
     {
         script = Process.Start(new ProcessStartInfo("bash", [Path.Combine(Repo, "run.sh")]) { WorkingDirectory = Repo })!;
         var deadline = DateTime.UtcNow.AddMinutes(3);
-        while (true)
+        while (!PageAnswers())
         {
-            try
-            {
-                if (Client.GetAsync(PageUrl).Result.IsSuccessStatusCode) return;
-            }
-            catch (AggregateException) when (DateTime.UtcNow < deadline && !script.HasExited)
-            {
-            }
             if (DateTime.UtcNow >= deadline || script.HasExited)
             {
                 Dispose();
                 throw new InvalidOperationException("run.sh did not serve the page");
             }
             Thread.Sleep(1000);
+        }
+    }
+
+    private bool PageAnswers()
+    {
+        try
+        {
+            return Client.GetAsync(PageUrl).Result.IsSuccessStatusCode;
+        }
+        catch (AggregateException)
+        {
+            return false;
         }
     }
 
