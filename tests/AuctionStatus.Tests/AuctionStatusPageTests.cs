@@ -25,4 +25,11 @@ public class AuctionStatusPageTests(SiteFixture site)
         Assert.Contains($"CONST_EX_ALLOWED = '{allowed}';", page);
         Assert.Contains($"LOGINMODE = '{Setting("LoginMode")}';", page);
     }
+
+    [Fact]
+    public async Task TheSitesBinFolderIsNotServed()
+    {
+        var answer = await site.Client.GetAsync(SiteFixture.PageUrl.Replace("Tablet/AuctionStatusTablet.aspx", "bin/AuctionStatus.dll"));
+        Assert.Equal(404, (int)answer.StatusCode);
+    }
 }
